@@ -1151,7 +1151,7 @@ public class Channel
         /// Keywords follow the same pattern as the other items: the full pinyin of the title, then
         /// its initials. Here "csvchakanqi" and "csvckq" come from "CSV 查看器".
         /// </summary>
-        public static FunctionItem CsvReader { get; } = new(Guid.Parse("7571EB70555C41428343CC086DCB5A33"), nameof(CsvReader))
+        public static FunctionItem CsvReader { get; } = new(Guid.Parse("19DAE580EE5940CE9E55C6E48BC61EC0"), nameof(CsvReader))
         {
             Title = "CSV 查看器",
             Icon = "MicrosoftExcel",
