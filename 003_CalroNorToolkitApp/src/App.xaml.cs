@@ -1,5 +1,4 @@
 using System.Windows;
-using System.Windows.Threading;
 using CalroNor.Toolkit.Channels;
 using CalroNor.Toolkit.Services;
 using Microsoft.Win32;
