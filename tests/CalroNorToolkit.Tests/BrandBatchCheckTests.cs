@@ -45,13 +45,25 @@ public class BrandBatchCheckTests
     public async Task StopEndsTheRunAtTheNextBrand()
     {
         var vm = new BrandBatchCheckViewModel { Country = "", Input = "Star\nNova\nZyxq" };
+        // The user stops while the first brand is being checked.
+        vm.PropertyChanged += (_, _) => { if (vm.Label == "正在检测:Star") vm.StopCommand.Execute(null); };
         vm.StartCommand.Execute(null);
-        vm.StopCommand.Execute(null);
         await RemoteServicesFixture.Until(() => vm.IsNotBusy);
 
         Assert.Equal("Star", Assert.Single(vm.Items).Brand);
         Assert.Equal("已取消", vm.Label);
         Assert.False(vm.ExportCommand.CanExecute(null));
+    }
+
+    [Fact]
+    public async Task TheRunKeepsItsCountryWhenTheSelectionChanges()
+    {
+        var vm = new BrandBatchCheckViewModel { Country = "US", Input = "Star\nNova" };
+        vm.PropertyChanged += (_, _) => { if (vm.Label == "正在检测:Star") vm.Country = "JP"; };
+        vm.StartCommand.Execute(null);
+        await RemoteServicesFixture.Until(() => vm.IsNotBusy);
+
+        Assert.Equal([("Nova", 1), ("Star", 1)], vm.Items.Select(i => (i.Brand, i.Total)));
     }
 
     /// <summary>

@@ -93,7 +93,7 @@ public partial class BrandBatchCheckViewModel : ViewModelBase
                 PageSize = 1,
                 HasFacets = true
             };
-            if (!String.IsNullOrWhiteSpace(Country)) cmd.AddFact("designation", Country);
+            if (!String.IsNullOrWhiteSpace(country)) cmd.AddFact("designation", country);
 
             try
             {
