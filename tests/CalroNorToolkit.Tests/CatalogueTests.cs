@@ -28,7 +28,7 @@ public class CatalogueTests
         object? shown = null;
         regions.RegisterRegion(RegionNames.MainRegion, view => shown = view);
 
-        regions.RequestNavigate(RegionNames.MainRegion, Channel.CrossChannel.BransSearch.View);
+        regions.RequestNavigate(RegionNames.MainRegion, Channel.CrossChannel.BrandSearch.View);
         Assert.IsType<BrandSearchViewModel>(shown);
         regions.RequestNavigate(RegionNames.MainRegion, Channel.CrossChannel.BrandBatchCheck.View);
         Assert.IsType<BrandBatchCheckViewModel>(shown);

@@ -332,13 +332,13 @@ public class Channel
             // GoogleTranslate and DeepTranslate are the same instances that TextsChannel lists, so
             // one item object appears in two categories. Reading them here runs TextsChannel's
             // static initialisers before Texts itself is constructed.
-            Items = [TextsChannel.GoogleTranslate, TextsChannel.DeepTranslate, BransSearch, BrandBatchCheck, ExchangeRateConverter, ProductUrlShortner];
+            Items = [TextsChannel.GoogleTranslate, TextsChannel.DeepTranslate, BrandSearch, BrandBatchCheck, ExchangeRateConverter, ProductUrlShortner];
         }
 
         /// <summary>
         /// 商标搜索
         /// </summary>
-        public static FunctionItem BransSearch { get; } = new(Guid.Parse("E570D0882E09471A98034779780505F7"), nameof(BransSearch))
+        public static FunctionItem BrandSearch { get; } = new(Guid.Parse("E570D0882E09471A98034779780505F7"), nameof(BrandSearch))
         {
             Title = "商标搜索",
             Icon = "Trademark",
