@@ -176,9 +176,9 @@ public partial class BrandBatchCheckViewModel : ViewModelBase
     {
         // The resource name is the type's full name plus ".Template.xlsx", e.g.
         // "CalroNor.Toolkit.Channels.Cross.BrandBatchCheckViewModel.Template.xlsx".
-        using var div = typeof(BrandBatchCheckViewModel).Assembly.GetManifestResourceStream(typeof(BrandBatchCheckViewModel).FullName + ".Template.xlsx");
+        using var stream = typeof(BrandBatchCheckViewModel).Assembly.GetManifestResourceStream(typeof(BrandBatchCheckViewModel).FullName + ".Template.xlsx");
         using var ms = new MemoryStream();
-        div.CopyTo(ms);
+        stream.CopyTo(ms);
         return ms.ToArray();
     }
 
