@@ -39,10 +39,9 @@ public partial class LoginViewModel : ViewModelBase
     private async Task Login()
     {
 
-        var c = WaCaiContext.Call;
         try
         {
-            await c.Login(new LoginInput()
+            await WaCaiContext.Call.Login(new LoginInput()
             {
                 Username = Username,
                 Password = Password
